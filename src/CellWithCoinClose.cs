@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Forces every listed bridge to toggle to its home cell, on any landing.
+/// </summary>
+public class CellWithCoinClose : Cell
+{
+    public override void TriggerWithBox(bool isLie, Box box)
+    {
+        foreach (var coin in dataType.listRelated)
+        {
+            bl.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(7);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Forces every listed bridge to toggle to the hidden slot, on any landing.
+/// </summary>
+public class CellWithCoinOpen : Cell
+{
+    public override void TriggerWithBox(bool isLie, Box box)
+    {
+        foreach (var coin in dataType.listRelated)
+        {
+            Debug.Log(coin);
+            bl.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(8);
+        }
+    }
+}
