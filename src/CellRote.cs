@@ -46,7 +46,7 @@ public class CellRote : Cell
     }
 
     /// <summary>
-    /// State 7 forces the next toggle to go home and 8 forces it to the hidden slot; 2 and other
+    /// State 7 forces the next toggle to go to the hidden slot and 8 forces it home; 2 and other
     /// values just toggle.
     /// </summary>
     public void TriggerWithXCell(int state)

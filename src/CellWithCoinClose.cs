@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Forces every listed bridge to toggle to its home cell, on any landing.
+/// Forces every listed bridge to toggle to the hidden slot, on any landing.
 /// </summary>
 public class CellWithCoinClose : Cell
 {

@@ -128,9 +128,9 @@ public class Level1 : Level
     }
 }
 
-public class Level2 : Level
+public class Level2Draft : Level
 {
-    public Level2()
+    public Level2Draft()
     {
         Vector2[] relatedTrigger = new Vector2[]
         {
@@ -164,9 +164,9 @@ public class Level2 : Level
     }
 }
 
-public class Level3 : Level
+public class Level3Draft : Level
 {
-    public Level3()
+    public Level3Draft()
     {
         Vector2[] relatedCoin = new Vector2[]
         {
@@ -222,9 +222,9 @@ public class Level3 : Level
     }
 }
 
-public class Level4 : Level
+public class Level4Draft : Level
 {
-    public Level4()
+    public Level4Draft()
     {
         Vector2[] relatedCoin = new Vector2[]
         {
@@ -282,9 +282,9 @@ public class Level4 : Level
     }
 }
 
-public class Level5 : Level
+public class Level5Draft : Level
 {
-    public Level5()
+    public Level5Draft()
     {
         Vector2[] relatedCoin = new Vector2[]
         {
@@ -346,9 +346,9 @@ public class Level5 : Level
     }
 }
 
-public class Level6 : Level
+public class Level6Draft : Level
 {
-    public Level6()
+    public Level6Draft()
     {
         Vector2[] relatedTrigger1 = new Vector2[]
         {
@@ -405,9 +405,9 @@ public class Level6 : Level
     }
 }
 
-public class Level7 : Level
+public class Level7Draft : Level
 {
-    public Level7()
+    public Level7Draft()
     {
         Vector2[] relatedTrigger1 = new Vector2[]
         {
@@ -472,9 +472,9 @@ public class Level7 : Level
     }
 }
 
-public class Level8 : Level
+public class Level8Draft : Level
 {
-    public Level8()
+    public Level8Draft()
     {
         Vector2[] relatedTrigger = new Vector2[]
         {
@@ -526,9 +526,9 @@ public class Level8 : Level
     }
 }
 
-public class Level9 : Level
+public class Level9Draft : Level
 {
-    public Level9()
+    public Level9Draft()
     {
         Vector2[] relatedCoin = new Vector2[]
         {

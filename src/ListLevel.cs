@@ -11,6 +11,7 @@ public class ListLevel : MonoBehaviour {
 		// item (i = 2) is moved 100 units down.
 		for (int i = 0; i < num; i++) {
 			GameObject go = (GameObject) Instantiate(item, transform, false);
+			go.name = (i + 1).ToString();
 			go.transform.position += new Vector3(0, -space * i, 0);
 			Debug.Log(go.transform.position);
 			go.SetActive(true);

@@ -47,7 +47,7 @@ public class MenuButton : MonoBehaviour {
 
 	public void OnSound()
 	{
-
+		FindObjectOfType<Sound>().OnClick();
 	}
 
 	public void OnBack()
