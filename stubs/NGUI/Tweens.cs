@@ -4,7 +4,8 @@ using UnityEngine.Events;
 
 /// <summary>
 /// While enabled and after the delay, moves the value from from to to over duration, then
-/// disables itself and calls its finish listeners.
+/// disables itself and calls its finish listeners. The clock starts at the first update after a
+/// reset.
 /// </summary>
 public abstract class UITweener : MonoBehaviour
 {
@@ -15,18 +16,22 @@ public abstract class UITweener : MonoBehaviour
     public UnityEvent onFinished = new UnityEvent();
 
     float elapsed;
+    bool running;
 
     protected abstract Vector3 value { get; set; }
 
     public void ResetToBeginning()
     {
         elapsed = 0;
+        running = false;
         value = from;
     }
 
     void Update()
     {
-        elapsed += Time.deltaTime;
+        if (running)
+            elapsed += Time.deltaTime;
+        running = true;
         if (elapsed < delay)
             return;
         float f = duration > 0 ? Mathf.Clamp01((elapsed - delay) / duration) : 1;
