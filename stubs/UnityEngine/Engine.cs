@@ -104,8 +104,7 @@ namespace UnityEngine
     public static class Time
     {
         internal static double now;
-        public static int frameCount { get; internal set; }
-        public static float time => (float) now;
+        internal static int frameCount;
         public static float deltaTime => 0.02f;
         public static float fixedDeltaTime => 0.02f;
     }

@@ -5,8 +5,7 @@ namespace UnityEngine
 {
     public enum Space
     {
-        World,
-        Self
+        World
     }
 
     public class Transform : Component
@@ -56,13 +55,10 @@ namespace UnityEngine
 
         public Vector3 up => rotation * Vector3.up;
 
+        // About the world's axes, the only space the game turns in.
         public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo)
         {
-            var turn = Quaternion.Euler(xAngle, yAngle, zAngle);
-            if (relativeTo == Space.World)
-                rotation = turn * rotation;
-            else
-                localRotation = localRot * turn;
+            rotation = Quaternion.Euler(xAngle, yAngle, zAngle) * rotation;
         }
 
         public void SetParent(Transform newParent, bool worldPositionStays)
