@@ -49,14 +49,14 @@ public static class Program
         Play();
     }
 
-    // Mouse held at the given height and dragged for 3 frames, then let go.
-    public static void Swipe(Vector2 direction, float y = 360)
+    // Mouse held at the given height and dragged for 3 frames (or the given number), then let go.
+    public static void Swipe(Vector2 direction, float y = 360, int frames = 3)
     {
         Input.mousePosition = new Vector3(640, y, 0);
         Input.SetMouseButton(0, true);
         Input.SetAxis("Mouse X", direction.x);
         Input.SetAxis("Mouse Y", direction.y);
-        for (int i = 0; i < 3; i++)
+        for (int i = 0; i < frames; i++)
             Engine.Step();
         Input.SetMouseButton(0, false);
         Input.SetAxis("Mouse X", 0);

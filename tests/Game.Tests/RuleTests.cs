@@ -8,14 +8,10 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class RuleTests
 {
+    // A drag to the right for the given frames, then one frame with the button up.
     static void Drag(int frames)
     {
-        Input.mousePosition = new Vector3(640, 360, 0);
-        Input.SetAxis("Mouse X", 1);
-        Input.SetMouseButton(0, true);
-        Game.Frames(frames);
-        Input.SetMouseButton(0, false);
-        Input.SetAxis("Mouse X", 0);
+        Program.Swipe(new Vector2(1, 0), 360, frames);
         Game.Frames(1);
     }
 
