@@ -49,7 +49,7 @@ namespace UnityEngine
         }
 
         static IEnumerable<MonoBehaviour> Live() =>
-            GameObject.all.ToList().Where(g => g.activeInHierarchy)
+            GameObject.all.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<MonoBehaviour>()).Where(b => !b.destroyed);
 
         // Awake for each newly active script, then Start for each enabled one, until none is left.

@@ -113,7 +113,7 @@ namespace UnityEngine
 
         public static T[] FindObjectsOfType<T>() where T : Object
         {
-            return GameObject.all.ToList().Where(g => g.activeInHierarchy)
+            return GameObject.all.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<T>()).ToArray();
         }
 
