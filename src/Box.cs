@@ -162,9 +162,9 @@ public class Box : MonoBehaviour
                 }
                 else
                 {
-                    // The cast truncates, so any up vector with |y| below 1 reads as lying; after
-                    // a 90 degree turn y is close to 0 or to plus or minus 1.
-                    if ((int) newRote.y == 0)
+                    // Rounded, so float drift cannot read a standing box as lying; after a 90
+                    // degree turn y is close to 0 or to plus or minus 1.
+                    if (Mathf.RoundToInt(newRote.y) == 0)
                     {
                         defaultAgel = Mathf.Atan(transform.localScale.y / transform.localScale.x);
                     }
@@ -177,7 +177,7 @@ public class Box : MonoBehaviour
                                         Mathf.Pow(transform.localScale.y / 2f, 2));
                 }
 
-                if ((int) newRote.y == 0)
+                if (Mathf.RoundToInt(newRote.y) == 0)
                 {
                     Debug.Log("Lie");
                     isLie = true;
@@ -280,9 +280,8 @@ public class Box : MonoBehaviour
             bCheck2 = Physics.Raycast(startPoint2, -Vector3.up, out hit2, 10);
             if (bCheck1 && bCheck2)
             {
-                // Only the first hit is checked for a Cell; the second is used as a Cell without a
-                // check.
-                if (hit1.collider.GetComponent<Cell>() == null)
+                // Both hits must be Cells, or nothing is triggered.
+                if (hit1.collider.GetComponent<Cell>() == null || hit2.collider.GetComponent<Cell>() == null)
                 {
                     return false;
                 }

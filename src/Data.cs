@@ -50,7 +50,7 @@ public class Gizmo : MonoBehaviour
 
     private void OnDrawGizmos()
     {
-        Gizmos.color = Color.white;
+        Gizmos.color = gizmoColor;
         Gizmos.DrawWireSphere(transform.position, gizmoSize);
     }
 }

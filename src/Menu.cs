@@ -31,6 +31,7 @@ public class Menu : MonoBehaviour {
 		tmp = botMenu.@from;
 		botMenu.@from = botMenu.to;
 		botMenu.to = tmp;
+		botMenu.ResetToBeginning();
 		botMenu.enabled = true;
 		botMenu.delay = 0;
 

@@ -204,6 +204,7 @@ namespace UnityEngine
         public static float Sin(float f) => (float) Math.Sin(f);
         public static float Cos(float f) => (float) Math.Cos(f);
         public static float Atan(float f) => (float) Math.Atan(f);
+        public static int RoundToInt(float f) => (int) Math.Round(f);
 
         // 1 for zero, as in Unity.
         public static float Sign(float f) => f >= 0 ? 1 : -1;

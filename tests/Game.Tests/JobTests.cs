@@ -49,6 +49,12 @@ public class JobTests
         Game.Run("w");
         Game.Standing(Game.box, 1, 1);
         Assert.Equal(4, Box.step);
+
+        // Float drift in the pose still ends a roll standing, not fallen.
+        Game.box.transform.Rotate(0.1f, 0, 0, Space.World);
+        Game.Run("s", "w");
+        Game.Standing(Game.box, 1, 1);
+        Assert.Equal(6, Box.step);
     }
 
     [Fact]
@@ -62,7 +68,7 @@ public class JobTests
         Assert.Equal(1, Game.Count("[sound] fall"));
         Assert.True(tile.localScale.x < 1.5f);
         Assert.True(PlayScene.menu.topMenu.transform.localPosition.y > PlayScene.topIn.y);
-        Assert.Equal(PlayScene.botIn * 1.5f, PlayScene.menu.botMenu.transform.localPosition);
+        Assert.InRange(PlayScene.menu.botMenu.transform.localPosition.y, PlayScene.botIn.y * 1.5f + 1, PlayScene.botIn.y - 1);
         Game.Frames(25);
         Assert.True(map == null);
         Program.Play();

@@ -69,6 +69,18 @@ public class RuleTests
         Assert.Equal(1, Game.Count("[sound] fall"));
         Program.Play();
         Game.Standing(Game.box, 1, 1);
+
+        // A half over a collider that is no Cell rests on it, and the roll ends as usual.
+        var ledge = new GameObject("ledge");
+        ledge.transform.position = Game.At(1, -1);
+        ledge.transform.localScale = new Vector3(2, 1, 2);
+        ledge.AddComponent<BoxCollider>();
+        Game.output.GetStringBuilder().Clear();
+        Program.Swipe(new Vector2(0, 1));
+        Game.Frames(2);
+        Game.Lying(Game.box, 1, -1, 1, 0);
+        Assert.Equal(1, Game.Count("[sound] move"));
+        Assert.Equal(0, Game.Count("[sound] fall"));
     }
 
     [Fact]
