@@ -62,7 +62,7 @@ public class Boxs : MonoBehaviour
     {
         DestroyAllBox();
         currentBox = new GameObject[1];
-        currentBox[0] = Instantiate(rectBox, transform, false) as GameObject;
+        currentBox[0] = Instantiate(rectBox, transform, false);
         var tweenPos = currentBox[0].GetComponent<TweenPosition>();
         tweenPos.from = pos + new Vector3(0, 100, 0);
         // Keeps the prefab's own height so the box sits on top of the tiles rather than at tile
@@ -82,7 +82,7 @@ public class Boxs : MonoBehaviour
     {
         DestroyAllBox();
         currentBox = new GameObject[1];
-        currentBox[0] = Instantiate(rectBox, transform, false) as GameObject;
+        currentBox[0] = Instantiate(rectBox, transform, false);
         currentBox[0].transform.localPosition = pos;
         currentBox[0].SetActive(true);
         buttonSwitch.SetActive(false);
@@ -92,12 +92,12 @@ public class Boxs : MonoBehaviour
     {
         DestroyAllBox();
         currentBox = new GameObject[2];
-        currentBox[0] = Instantiate(squareBox, transform, false) as GameObject;
+        currentBox[0] = Instantiate(squareBox, transform, false);
         pos1.y = currentBox[0].transform.localPosition.y;
         currentBox[0].transform.localPosition = pos1;
         currentBox[0].SetActive(true);
 
-        currentBox[1] = Instantiate(squareBox, transform, false) as GameObject;
+        currentBox[1] = Instantiate(squareBox, transform, false);
         pos2.y = currentBox[1].transform.localPosition.y;
         currentBox[1].transform.localPosition = pos2;
         currentBox[1].SetActive(true);
