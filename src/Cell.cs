@@ -41,9 +41,9 @@ public abstract class Cell : MonoBehaviour
     public virtual Vector3 CalculatePos(int x, int y)
     {
         return new Vector3(
-            bl.center_vector.x + (x - bl.startX) * 2f,
+            bl.center_vector.x + (x - bl.startX) * Map.EDGE_SIZE,
             bl.center_vector.y,
-            bl.center_vector.z + -(y - bl.startZ) * 2f
+            bl.center_vector.z + -(y - bl.startZ) * Map.EDGE_SIZE
             );
     }
 }

@@ -32,7 +32,7 @@ public class Map : MonoBehaviour {
 	public GameObject info;
 
 	public Boxs boxs;
-	public const float EGDE_SIZE = 2;
+	public const float EDGE_SIZE = 2;
 
 	/// <summary>
 	/// Zero-based and static, so it survives scene reloads. -1 means "not chosen yet".
