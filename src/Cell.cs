@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public abstract class Cell : MonoBehaviour
 {
-    protected Map bl;
+    protected Map map;
     protected Vector2 pos;
     protected DataType dataType;
     protected TweenPosition tweenPos;
@@ -20,7 +20,7 @@ public abstract class Cell : MonoBehaviour
 
     public virtual void SetInitInfo(Map map, Vector2 pos, DataType dataType)
     {
-        bl = map;
+        this.map = map;
         this.pos = pos;
         this.dataType = dataType;
 
@@ -41,9 +41,9 @@ public abstract class Cell : MonoBehaviour
     public virtual Vector3 CalculatePos(int x, int y)
     {
         return new Vector3(
-            bl.center_vector.x + (x - bl.startX) * Map.EDGE_SIZE,
-            bl.center_vector.y,
-            bl.center_vector.z + -(y - bl.startZ) * Map.EDGE_SIZE
+            map.center_vector.x + (x - map.startX) * Map.EDGE_SIZE,
+            map.center_vector.y,
+            map.center_vector.z + -(y - map.startZ) * Map.EDGE_SIZE
             );
     }
 }

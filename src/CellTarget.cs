@@ -6,7 +6,6 @@ using UnityEngine;
 public class CellTarget : Cell
 {
     private bool isFinish;
-    private Map map;
 
     private void Start()
     {

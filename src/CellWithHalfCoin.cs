@@ -9,7 +9,7 @@ public class CellWithHalfCoin : Cell
     {
         if (!isLie && !box.bSquare)
         {
-            bl.boxs.LoadSquareBox(CalculatePos((int) dataType.listRelated[0].x, (int) dataType.listRelated[0].y),
+            map.boxs.LoadSquareBox(CalculatePos((int) dataType.listRelated[0].x, (int) dataType.listRelated[0].y),
                 CalculatePos((int) dataType.listRelated[1].x, (int) dataType.listRelated[1].y));
         }
     }
