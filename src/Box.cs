@@ -18,7 +18,7 @@ public class Box : MonoBehaviour
     /// Starts at pi/4, the pivot angle for a square face; Start and each move recompute it from the
     /// current scale and orientation.
     /// </summary>
-    private float defaultAgel = 0.7853982f;
+    private float defaultAngle = 0.7853982f;
     public bool isRotate;
 
     private float directionX;
@@ -65,7 +65,7 @@ public class Box : MonoBehaviour
         alpha = Mathf.Atan(transform.localScale.x / (transform.localScale.x + transform.localScale.y));
         // Angle between the floor and the line from the bottom edge to the centre; for a 1 by 2
         // scale this is atan(2) or about 1.107 rad.
-        defaultAgel = Mathf.Atan(transform.localScale.y / 2f / (transform.localScale.x / 2f));
+        defaultAngle = Mathf.Atan(transform.localScale.y / 2f / (transform.localScale.x / 2f));
 
         // A square box takes its width as its height, so every face it rolls over is the same
         // size.
@@ -146,17 +146,17 @@ public class Box : MonoBehaviour
                 step++;
                 // Applies the roll to the transform, reads the new up axis, then undoes it; only
                 // toRotation and the up vector are kept.
-                var tempRota = transform.up;
+                var oldUp = transform.up;
                 directionX = -mouseX;
                 directionZ = mouseZ;
-                SimulorRoll();
-                var newRote = transform.up;
-                EndSimulorRoll();
+                SimulateRoll();
+                var newUp = transform.up;
+                EndSimulateRoll();
                 // Kiểm tra để tính lại chu vi đường tròn
-                if (newRote == tempRota)
+                if (newUp == oldUp)
                 {
                     // Reset lại trạng thái ban đầu
-                    alpha = defaultAgel = 0.7853982f;
+                    alpha = defaultAngle = 0.7853982f;
                     radius = Mathf.Sqrt(Mathf.Pow(transform.localScale.x / 2f, 2) +
                                         Mathf.Pow(transform.localScale.x / 2f, 2));
                 }
@@ -164,20 +164,20 @@ public class Box : MonoBehaviour
                 {
                     // Rounded, so float drift cannot read a standing box as lying; after a 90
                     // degree turn y is close to 0 or to plus or minus 1.
-                    if (Mathf.RoundToInt(newRote.y) == 0)
+                    if (Mathf.RoundToInt(newUp.y) == 0)
                     {
-                        defaultAgel = Mathf.Atan(transform.localScale.y / transform.localScale.x);
+                        defaultAngle = Mathf.Atan(transform.localScale.y / transform.localScale.x);
                     }
                     else
                     {
-                        defaultAgel = Mathf.Atan(transform.localScale.x / transform.localScale.y);
+                        defaultAngle = Mathf.Atan(transform.localScale.x / transform.localScale.y);
                     }
 
                     radius = Mathf.Sqrt(Mathf.Pow(transform.localScale.x / 2f, 2) +
                                         Mathf.Pow(transform.localScale.y / 2f, 2));
                 }
 
-                if (Mathf.RoundToInt(newRote.y) == 0)
+                if (Mathf.RoundToInt(newUp.y) == 0)
                 {
                     Debug.Log("Lie");
                     isLie = true;
@@ -205,7 +205,7 @@ public class Box : MonoBehaviour
     /// <summary>
     /// Saves the start pose and the target rotation for the roll that FixedUpdate plays.
     /// </summary>
-    private void SimulorRoll()
+    private void SimulateRoll()
     {
         startPos = transform.position;
         fromRotation = transform.rotation;
@@ -214,7 +214,7 @@ public class Box : MonoBehaviour
         toRotation = transform.rotation;
     }
 
-    private void EndSimulorRoll()
+    private void EndSimulateRoll()
     {
         transform.rotation = fromRotation;
     }
@@ -241,9 +241,9 @@ public class Box : MonoBehaviour
             float curAngle = Mathf.Lerp(0f, Mathf.PI / 2f, t);
             // Horizontal offset of the centre from the pivot arc; at curAngle 0 it is 0, and at
             // pi/2 it is radius times (cos a plus sin a).
-            float xPos = -directionX * radius * (Mathf.Cos(defaultAgel) - Mathf.Cos(defaultAgel + curAngle));
-            float yPos = radius * (Mathf.Sin(defaultAgel + curAngle) - Mathf.Sin(defaultAgel));
-            float zPos = directionZ * radius * (Mathf.Cos(defaultAgel) - Mathf.Cos(defaultAgel + curAngle));
+            float xPos = -directionX * radius * (Mathf.Cos(defaultAngle) - Mathf.Cos(defaultAngle + curAngle));
+            float yPos = radius * (Mathf.Sin(defaultAngle + curAngle) - Mathf.Sin(defaultAngle));
+            float zPos = directionZ * radius * (Mathf.Cos(defaultAngle) - Mathf.Cos(defaultAngle + curAngle));
             transform.position = new Vector3(startPos.x + xPos, startPos.y + yPos, startPos.z + zPos);
             transform.rotation = Quaternion.Lerp(fromRotation, toRotation, t);
 
@@ -388,10 +388,10 @@ public class Box : MonoBehaviour
 
         Debug.Log(directionX + "-" + directionZ);
 
-        SimulorRoll();
-        EndSimulorRoll();
+        SimulateRoll();
+        EndSimulateRoll();
 
-        defaultAgel = Mathf.PI / 2f;
+        defaultAngle = Mathf.PI / 2f;
 
         radius = transform.localScale.x / 2;
 

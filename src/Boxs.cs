@@ -140,9 +140,9 @@ public class Boxs : MonoBehaviour
     {
         if (currentBox == null)
             return;
-        foreach (var bOx in currentBox)
+        foreach (var box in currentBox)
         {
-            Destroy(bOx);
+            Destroy(box);
         }
     }
 }
