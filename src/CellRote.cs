@@ -53,12 +53,12 @@ public class CellRote : Cell
     {
         switch (state)
         {
-            case 2:
+            case Map.CELL_COIN:
                 break;
-            case 7:
+            case Map.CELL_COIN_CLOSE:
                 isTrigger = false;
                 break;
-            case 8:
+            case Map.CELL_COIN_OPEN:
                 isTrigger = true;
                 break;
         }

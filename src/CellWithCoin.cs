@@ -10,7 +10,7 @@ public class CellWithCoin : Cell
         foreach (var coin in dataType.listRelated)
         {
             // Indexed as [y, x], row first; each listed cell must hold a CellRote.
-            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(2);
+            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(Map.CELL_COIN);
         }
     }
 }

@@ -9,7 +9,7 @@ public class CellWithCoinClose : Cell
     {
         foreach (var coin in dataType.listRelated)
         {
-            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(7);
+            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(Map.CELL_COIN_CLOSE);
         }
     }
 }

@@ -10,7 +10,7 @@ public class CellWithCoinOpen : Cell
         foreach (var coin in dataType.listRelated)
         {
             Debug.Log(coin);
-            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(8);
+            map.mapArr[(int) coin.y, (int) coin.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(Map.CELL_COIN_OPEN);
         }
     }
 }

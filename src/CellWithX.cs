@@ -11,7 +11,7 @@ public class CellWithX : Cell
         {
             foreach (var cell in dataType.listRelated)
             {
-                map.mapArr[(int) cell.y, (int) cell.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(4);
+                map.mapArr[(int) cell.y, (int) cell.x].thisGameObject.GetComponent<CellRote>().TriggerWithXCell(Map.CELL_X);
             }
         }
     }
