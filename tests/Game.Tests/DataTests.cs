@@ -2,7 +2,7 @@ using Xunit;
 
 public class DataTests
 {
-    // Job 16: each level comes from Data, levels 2 to 9 from their own files.
+    // Each level comes from Data, levels 2 to 9 from their own files.
     [Fact]
     public void GetLevelGivesEachLevel()
     {

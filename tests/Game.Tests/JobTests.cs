@@ -5,7 +5,7 @@ using Xunit;
 using Object = UnityEngine.Object;
 
 /// <summary>
-/// One test for each job of shared/JOBS.md, played through the example's scene.
+/// One test for each thing the game does for a player, played through the example's scene.
 /// </summary>
 public class JobTests
 {
