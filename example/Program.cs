@@ -115,8 +115,8 @@ public static class Program
     {
         var map = PlayScene.map;
         if (Math.Abs(p.y - map.center_vector.y) > within) return;
-        int x = (int) Math.Round((p.x - map.center_vector.x) / 2) + map.startX;
-        int z = map.startZ - (int) Math.Round((p.z - map.center_vector.z) / 2);
+        int x = (int) Math.Round((p.x - map.center_vector.x) / Map.EDGE_SIZE) + map.startX;
+        int z = map.startZ - (int) Math.Round((p.z - map.center_vector.z) / Map.EDGE_SIZE);
         if (z >= 0 && z < map.m && x >= 0 && x < map.n)
             grid[z, x] = c;
     }

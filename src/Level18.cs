@@ -29,15 +29,15 @@ public class Level18 : Level
         // Both the code-7 cell at row 5, column 10 and the code-8 cell at row 9, column 10 hold
         // this one array. Both point at the code-5 pair in row 9.
         UnityEngine.Vector2[] platform_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(2, 9), new UnityEngine.Vector2(3, 9) };
-        // The exit cell carries a single zero vector, not null. That keeps it distinguishable from
+        // The start cell carries a single zero vector, not null. That keeps it distinguishable from
         // plain floor, which has the same code 1.
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // The outer index is the row and the inner index is the column. Every row must have the
         // same number of cells, or the rectangular array literal will not compile.
         this.datas = new DataType[,]
         {
-            { new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, exit_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(2, switch_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
+            { new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, start_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(2, switch_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },

@@ -11,7 +11,7 @@ public class Level19 : Level
     {
         // Shared null array for cells that act on no positions.
         UnityEngine.Vector2[] zero_rot = null;
-        // A zero vector is the second entry here, as in the exit marker. The cell holding this
+        // A zero vector is the second entry here, as in the start marker. The cell holding this
         // array therefore names (4, 1) plus that extra zero entry.
         UnityEngine.Vector2[] fall_up_switch_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(4, 1), UnityEngine.Vector2.zero };
         UnityEngine.Vector2[] fall_down_switch_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(7, 1), UnityEngine.Vector2.zero };
@@ -33,15 +33,15 @@ public class Level19 : Level
         UnityEngine.Vector2[] green_platform_right = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(9, 2) };
         UnityEngine.Vector2[] green_platform_left = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(12, 2) };
         UnityEngine.Vector2[] green_platform_middle = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(10, 1), new UnityEngine.Vector2(11, 1)};
-        // Single zero vector that tags the exit cell at row 2, column 8.
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        // Single zero vector that tags the box's start cell at row 2, column 8.
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // Rows are outer and columns are inner, and all 10 rows must have 15 entries each.
         this.datas = new DataType[,]
         {
             { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
             { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, fall_up_switch_rot), new DataType(5, fall_down_switch_rot), new DataType(1, game_map_onoff_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, green_platform_right), new DataType(5, green_platform_left), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
-            { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(7, game_map_onoff_rot), new DataType(1, exit_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
+            { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(7, game_map_onoff_rot), new DataType(1, start_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
             { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot) },
             { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(7, game_map_onoff_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(3, up_platform_switch_rot), new DataType(1, zero_rot), new DataType(7, game_map_onoff_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot) },
             { new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot) },

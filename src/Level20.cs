@@ -15,15 +15,15 @@ public class Level20 : Level
         UnityEngine.Vector2[] onoff_switch1_rot = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(1, 7) };
         // (11, 3) is the floor cell left of the code-5 cell at row 3, column 12.
         UnityEngine.Vector2[] onoff_switch2_rot = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(11, 3) };
-        // Like the exit marker, this array carries a trailing zero vector after (10, 7).
+        // Like the start marker, this array carries a trailing zero vector after (10, 7).
         UnityEngine.Vector2[] yellowplatform1_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(10, 7), UnityEngine.Vector2.zero };
         UnityEngine.Vector2[] yellowplatform2_rot = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(2, 7) };
         UnityEngine.Vector2[] yellowplatform3_rot = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(12, 3) };
         // The two code-7 cells at rows 2 and 3 share this array. It names both code-5 cells, (2,
         // 7) and (12, 3), so one trigger reaches both of them.
         UnityEngine.Vector2[] switch_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(2, 7), new UnityEngine.Vector2(12, 3) }; //동시에 onoff
-        // Single zero vector marking the exit at row 3, column 1.
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        // Single zero vector marking the box's start at row 3, column 1.
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // Rows are outer and columns are inner. Each of the 10 rows must keep 14 entries.
         this.datas = new DataType[,]
@@ -31,7 +31,7 @@ public class Level20 : Level
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(9, zerorot), new DataType(1, zerorot) },
             { new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(7, switch_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
-            { new DataType(1, zerorot), new DataType(1, exit_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(7, switch_rot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(5, onoff_switch2_rot), new DataType(0, zerorot) },
+            { new DataType(1, zerorot), new DataType(1, start_rot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(7, switch_rot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(5, onoff_switch2_rot), new DataType(0, zerorot) },
             { new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot) },
             { new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot) },
             { new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot) },

@@ -29,15 +29,15 @@ public class Level22 : Level
         UnityEngine.Vector2[] hole2_sw12_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(8, 6), new UnityEngine.Vector2(9, 6) };
         // The code-3 cell at row 1, column 13 names this pair.
         UnityEngine.Vector2[] hole2_sw34_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(5, 6), new UnityEngine.Vector2(7, 6) };
-        // Single zero vector marking the exit at row 2, column 1.
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        // Single zero vector marking the box's start at row 2, column 1.
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // Rows are outer and columns are inner. All 8 rows must list 14 cells each.
         this.datas = new DataType[,]
         {
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(5, onoff_switch_rot1), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(4, hole2_onoff_rot), new DataType(1, zerorot), new DataType(3, hole2_sw34_rot) },
-            { new DataType(0, zerorot), new DataType(1, exit_rot), new DataType(5, hole12_onoff_rot), new DataType(5, hole11_onoff_rot), new DataType(1, zerorot), new DataType(4, blue_sw_rot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
+            { new DataType(0, zerorot), new DataType(1, start_rot), new DataType(5, hole12_onoff_rot), new DataType(5, hole11_onoff_rot), new DataType(1, zerorot), new DataType(4, blue_sw_rot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot) },
             { new DataType(4, onoff_switch_rot2), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot) },
             { new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(0, zerorot) },
             { new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(0, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(1, zerorot), new DataType(0, zerorot) },

@@ -12,7 +12,7 @@ public class Level23 : Level
         UnityEngine.Vector2[] zero_rot = null;
         UnityEngine.Vector2[] switch_rot = new UnityEngine.Vector2[1] { new UnityEngine.Vector2(1, 1) };
         UnityEngine.Vector2[] fall_switch_rot = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(1, 1), new UnityEngine.Vector2(2, 4) };
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // Rows are outer and columns are inner. Each of the 10 rows must have 10 entries.
         this.datas = new DataType[,]

@@ -22,8 +22,8 @@ public class Level3 : Level
         // These two positions are the code-5 cells at row 3, columns 10 and 11, named by the
         // code-4 cell at row 0, column 8.
         UnityEngine.Vector2[] fall_switch_rot2 = new UnityEngine.Vector2[2] { new UnityEngine.Vector2(10, 3), new UnityEngine.Vector2(11, 3) };
-        // Single zero vector marking the exit at row 3, column 1.
-        UnityEngine.Vector2[] exit_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
+        // Single zero vector marking the box's start at row 3, column 1.
+        UnityEngine.Vector2[] start_rot = new UnityEngine.Vector2[1] { UnityEngine.Vector2.zero };
 
         // Rows are outer and columns are inner, and all 5 rows must hold 15 cells.
         this.datas = new DataType[,]
@@ -31,7 +31,7 @@ public class Level3 : Level
             { new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(4, fall_switch_rot2), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
             { new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(2, fall_switch_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(9, zero_rot), new DataType(1, zero_rot) },
             { new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
-            { new DataType(1, zero_rot), new DataType(1, exit_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, platform_rot1), new DataType(5, platform_rot2), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, platform_rot3), new DataType(5, platform_rot4), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
+            { new DataType(1, zero_rot), new DataType(1, start_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, platform_rot1), new DataType(5, platform_rot2), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(5, platform_rot3), new DataType(5, platform_rot4), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) },
             { new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(0, zero_rot), new DataType(0, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot), new DataType(1, zero_rot) }
         };
     }

@@ -11,7 +11,7 @@ public class Level5 : Level {
 		Vector2[] CapPoint = {new Vector2(1, 1) };
 		Vector2[] CapPoint2 = { new Vector2(1, 1), new Vector2(2, 4) };
 		// The one single-point array used here, at row 3, column 1.
-		Vector2[] holePoints = { Vector2.zero };
+		Vector2[] startPoints = { Vector2.zero };
 		// Indexed [row, column]. Map.LoadMap reads it as mapArr[z, x], so each inner block is one
 		// row (z) and each entry in it is one column (x). The compiler requires all 9 rows to have
 		// exactly 15 entries.
@@ -70,7 +70,7 @@ public class Level5 : Level {
 			},
 			{
 			    new DataType(1, emptyArr),
-			    new DataType(1, holePoints),
+			    new DataType(1, startPoints),
 			    new DataType(1, emptyArr),
 			    new DataType(0, emptyArr),
 			    new DataType(0, emptyArr),

@@ -25,7 +25,7 @@ public class Level6 : Level {
 		// Lists the two type-5 cells in row 8. The type-2 cell at row 6, column 14 carries it.
 		Vector2[] CapPoint6 = { new Vector2(5, 8), new Vector2(6, 8)};
 		Vector2[] CapPoint7 = {  new Vector2(1, 1), new Vector2(2, 4)};
-		Vector2[] holePoints = { Vector2.zero };
+		Vector2[] startPoints = { Vector2.zero };
 		// 10 rows of 15 columns, indexed [row, column]. Every row must keep 15 entries, or the
 		// initializer no longer matches the declared size.
 		datas = new DataType[10, 15] 
@@ -61,7 +61,7 @@ public class Level6 : Level {
 			    new DataType(1, emptyArr),
 			    new DataType(1, emptyArr),
 			    new DataType(1, emptyArr),
-			    new DataType(1, holePoints),
+			    new DataType(1, startPoints),
 			    new DataType(1, emptyArr),
 			},
 {

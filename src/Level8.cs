@@ -15,7 +15,7 @@ public class Level8 : Level {
         // (3, 6) is the type-5 cell itself. The type-4 cell at row 4, column 9 carries this array,
         // so the two cells are linked by position.
         Vector2[] CapPoint2 = { new Vector2(3, 6) };
-		Vector2[] holePoints = { Vector2.zero };
+		Vector2[] startPoints = { Vector2.zero };
 		// 8 rows by 15 columns, indexed [row, column]. The target is at row 3, column 13.
 		datas = new DataType[8, 15] 
 		{
@@ -72,7 +72,7 @@ public class Level8 : Level {
 			},
 			{
 			    new DataType(1, emptyArr),
-			    new DataType(1, holePoints),
+			    new DataType(1, startPoints),
 			    new DataType(1, emptyArr),
 			    new DataType(1, emptyArr),
 			    new DataType(1, emptyArr),

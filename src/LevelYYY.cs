@@ -8,7 +8,7 @@ public class LevelYYY : Level {
 		Vector2[] emptyArr = null;
 		Vector2[] CapPoint = {new Vector2(1, 1) };
 		Vector2[] CapPoint2 = { new Vector2(1, 1), new Vector2(2, 4) };
-		Vector2[] holePoints = { Vector2.zero };
+		Vector2[] startPoints = { Vector2.zero };
 		// An empty initializer gives a 0 by 0 grid, so LoadMap would place no cells for it.
 		datas=new DataType[,]{
 		};
